@@ -80,6 +80,7 @@ namespace JaldaRo.Data
 
             // Store child as a new RentadexNode
             _children.Add(new RentadexNode<T>(child));
+            _children[_children.Count - 1]._parentNode = this;
         }
 
         /// <summary>
