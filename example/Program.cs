@@ -21,7 +21,7 @@ namespace Example
                 return 1;
             }
 
-            var service = new RentadexService(new ServiceSession { BaseURL = args[0] });
+            using var service = new RentadexService(new ServiceSession { BaseURL = args[0] });
             var tree = await service.GetRentadexStructureTreeFlatAsync(args[1]);
             foreach (var node in tree)
             {

@@ -51,10 +51,14 @@ namespace JaldaRo.Data
 
         /// <summary>
         /// Overwrites the item of the existing parent wrapper rather than attaching a new parent.
-        /// It throws if no parent wrapper exists yet.
+        /// If no parent wrapper exists yet, one is created for the item.
         /// </summary>
         public void SetParentNode(T parent)
         {
+            if (_parentNode == null)
+            {
+                _parentNode = new RentadexNode<T>(parent);
+            }
             _parentNode.Item = parent;
         }
 
@@ -89,9 +93,8 @@ namespace JaldaRo.Data
         /// <param name="child"></param>
         public void RemoveChild(T child)
         {
-            // Matching uses Item.Equals. It throws if no child was ever added, or if an existing
-            // child's Item is null.
-            RentadexNode<T> foundChild = _children.FirstOrDefault(e => e.Item.Equals(child));
+            // Matching uses Equals on the items; a node with no children has nothing to remove.
+            RentadexNode<T> foundChild = _children?.FirstOrDefault(e => Equals(e.Item, child));
             if (foundChild != null)
             {
                 _children.Remove(foundChild);

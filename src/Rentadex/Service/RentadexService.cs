@@ -15,7 +15,7 @@ namespace Rentadex.Service
     /// Wraps the generated catalogue client. The nested and flat tree results accumulate in
     /// instance fields, so one instance should serve only one walk of each kind.
     /// </summary>
-    public class RentadexService
+    public class RentadexService : IDisposable
     {
         public struct MediaVariableValue
         {
@@ -44,6 +44,14 @@ namespace Rentadex.Service
             {
                 BaseUrl = serviceSession.BaseURL
             };
+        }
+
+        /// <summary>
+        /// Releases the instance's HttpClient.
+        /// </summary>
+        public void Dispose()
+        {
+            _httpClient.Dispose();
         }
 
         /// <summary>
