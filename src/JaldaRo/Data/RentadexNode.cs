@@ -32,12 +32,7 @@ namespace JaldaRo.Data
         /// </summary>
         public RentadexNode<T> GetParentNode(T node)
         {
-            if (_parentNode != null)
-            {
-                return _parentNode;
-            }
-            return null;
-
+            return _parentNode;
         }
 
         /// <summary>

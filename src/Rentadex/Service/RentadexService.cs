@@ -200,7 +200,7 @@ namespace Rentadex.Service
         {
             Articles articleList = new Articles();
             var model = await _client.ServiceTableHorizontalAsync("", "english", "", productPath ?? "", "", null, null, null, Includehiddencolumns._1, null, null, null, null, null, null, "", null, null, null, null, null, null, "", null, null, null, null, "", "", null, null);
-            List<string> tempAttributes = model.Index.Columns.OrderBy(x => x.Sortno).Select(x => x.Name).ToList();
+            List<string> columnNames = model.Index.Columns.OrderBy(x => x.Sortno).Select(x => x.Name).ToList();
 
             foreach (var item in model.Index.Rows.OrderBy(x => x.Rowindex).Select(x => x.Cells.Select(y => y.Value).ToList()).ToList())
             {
@@ -210,7 +210,7 @@ namespace Rentadex.Service
                 {
                     // A row with more cells than columns throws an index error. A duplicate column
                     // name throws on Add.
-                    values.Add(tempAttributes[index], item[index]);
+                    values.Add(columnNames[index], value);
                     ++index;
                 }
                 articleList.Add(values);
@@ -226,7 +226,7 @@ namespace Rentadex.Service
         public async Task<List<RentadexAttribute>> GetRentadexColumnsAsync(string productPath)
         {
             var model = await _client.ServiceTableHorizontalAsync("", "english", "", productPath ?? "", "", null, null, null, Includehiddencolumns._1, null, null, null, null, null, null, "", null, null, null, null, null, null, "", null, null, null, null, "", "", null, null);
-            var attributeTypes = model.Index.Columns.Select(x => new RentadexAttribute
+            return model.Index.Columns.Select(x => new RentadexAttribute
             {
                 Name = x.Name,
                 AttributeType = x.Datatype == Columns2Datatype.T ? RentadexAttribute.AttributeTypeEnum.Text : RentadexAttribute.AttributeTypeEnum.Numeric,
@@ -235,8 +235,6 @@ namespace Rentadex.Service
                 IsVisible = x.Isvisible,
                 Unit = x.Unit
             }).ToList();
-
-            return attributeTypes;
         }
 
     }
